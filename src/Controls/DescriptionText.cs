@@ -1,0 +1,29 @@
+using System.Drawing;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+
+namespace PerpetuumSoft.Examples.Olap.Controls
+{
+    /// <summary>
+    /// Label whose colour and font come from the current Krypton global palette, drawn with a thin
+    /// border.
+    /// </summary>
+    class DescriptionText : Label
+    {
+        public DescriptionText()
+        {
+            this.ForeColor = KryptonManager.CurrentGlobalPalette.ColorTable.MenuStripText;
+            this.Font = KryptonManager.CurrentGlobalPalette.GetContentShortTextFont(PaletteContentStyle.ListItem,
+                PaletteState.Normal);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+            base.OnPaint(e);
+            // The rectangle spans the clip area, so when only part of the label repaints the
+            // border is drawn at that part's edges.
+            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(236, 204, 83)), 0, 0, e.ClipRectangle.Right - 1, e.ClipRectangle.Bottom - 1);         
+        }
+    }
+}
