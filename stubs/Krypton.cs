@@ -1,5 +1,5 @@
-// Small working replacement for the Krypton toolkit's global palette: the system's menu-text
-// colour and default font, and only the members this project uses.
+// Small replacement for the Krypton toolkit's global palette: the system's menu-text colour and
+// default font.
 using System.Drawing;
 
 namespace ComponentFactory.Krypton.Toolkit

@@ -21,9 +21,7 @@ namespace PerpetuumSoft.Examples.Olap.Controls
         {
             e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             base.OnPaint(e);
-            // The rectangle spans the clip area, so when only part of the label repaints the
-            // border is drawn at that part's edges.
-            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(236, 204, 83)), 0, 0, e.ClipRectangle.Right - 1, e.ClipRectangle.Bottom - 1);         
+            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(236, 204, 83)), 0, 0, this.ClientRectangle.Right - 1, this.ClientRectangle.Bottom - 1);         
         }
     }
 }
