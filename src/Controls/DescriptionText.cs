@@ -21,7 +21,8 @@ namespace PerpetuumSoft.Examples.Olap.Controls
         {
             e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             base.OnPaint(e);
-            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(236, 204, 83)), 0, 0, this.ClientRectangle.Right - 1, this.ClientRectangle.Bottom - 1);         
+            using (Pen pen = new Pen(Color.FromArgb(236, 204, 83)))
+                e.Graphics.DrawRectangle(pen, 0, 0, this.ClientRectangle.Right - 1, this.ClientRectangle.Bottom - 1);
         }
     }
 }
